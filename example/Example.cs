@@ -1,0 +1,23 @@
+using UnityEngine;
+
+// Does the engine's part: makes the objects, runs the frames and calls the scripts.
+public class Example
+{
+	public static void Main(string[] args)
+	{
+		Time.deltaTime = 0.02f;
+		Middle_Detector detector = new Middle_Detector();
+		detector.transform.parent = new Transform();
+		for (int i = 0; i + 1 < args.Length; i += 2)
+		{
+			Collider other = new Collider();
+			other.tag = args[i];
+			other.transform.position.x = float.Parse(args[i + 1]);
+			for (int frame = 0; frame < 50; frame++)
+			{
+				detector.OnTriggerStay(other);
+			}
+			System.Console.WriteLine(other.tag + " " + other.transform.position.x.ToString("0.##"));
+		}
+	}
+}

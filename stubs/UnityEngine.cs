@@ -1,0 +1,50 @@
+// Stand-in for the Unity engine: only what src/ and example/ call.
+namespace UnityEngine
+{
+	public struct Vector3
+	{
+		public float x;
+	}
+
+	public class Component
+	{
+		public string tag;
+		public Transform transform;
+
+		public Component()
+		{
+			transform = this as Transform ?? new Transform();
+		}
+	}
+
+	public class Transform : Component
+	{
+		public Vector3 position;
+		public Transform parent;
+	}
+
+	public class Collider : Component
+	{
+	}
+
+	public class AudioSource : Component
+	{
+		public void Play()
+		{
+		}
+
+		public void Stop()
+		{
+		}
+	}
+
+	public class MonoBehaviour : Component
+	{
+		public AudioSource audio;
+	}
+
+	public static class Time
+	{
+		public static float deltaTime;
+	}
+}
