@@ -1,6 +1,6 @@
 using UnityEngine;
 
-// Does the engine's part: makes the objects, runs the frames and calls the scripts.
+// Does the engine's part: makes the objects and runs the frames.
 public class Example
 {
 	public static void Main(string[] args)
@@ -19,5 +19,11 @@ public class Example
 			}
 			System.Console.WriteLine(other.tag + " " + other.transform.position.x.ToString("0.##"));
 		}
+		Siren siren = new Siren();
+		siren.audio = new AudioSource();
+		siren.SirenStart();
+		System.Console.Write("siren playing: " + siren.audio.isPlaying);
+		siren.SirenStop();
+		System.Console.WriteLine(", then " + siren.audio.isPlaying);
 	}
 }

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: only what src/ and example/ call.
+// Stand-in for the Unity engine: only what src/ and example/ call. It makes no sound.
 namespace UnityEngine
 {
 	public struct Vector3
@@ -29,12 +29,16 @@ namespace UnityEngine
 
 	public class AudioSource : Component
 	{
+		public bool isPlaying;
+
 		public void Play()
 		{
+			isPlaying = true;
 		}
 
 		public void Stop()
 		{
+			isPlaying = false;
 		}
 	}
 
