@@ -10,24 +10,24 @@ public class Middle_Detector : MonoBehaviour
 			// A vehicle exactly level with the parent's x counts as left and is pushed left.
 			if (!(other.transform.position.x <= transform.parent.transform.position.x))
 			{
-				float _node;
+				float x;
 				// Scaling by deltaTime keeps the push at one unit per second, e.g. 0.02 per frame
 				// at 50 fps.
-				_node = other.transform.position.x + 1 * Time.deltaTime;
-				Vector3 node = new Vector3();
+				x = other.transform.position.x + 1 * Time.deltaTime;
+				Vector3 position = new Vector3();
 				// position returns a copy, so x is changed on the copy and written back.
-				node = other.transform.position;
-				node.x = _node;
-				other.transform.position = node;
+				position = other.transform.position;
+				position.x = x;
+				other.transform.position = position;
 			}
 			else
 			{
-				float _node;
-				_node = other.transform.position.x - 1 * Time.deltaTime;
-				Vector3 node = new Vector3();
-				node = other.transform.position;
-				node.x = _node;
-				other.transform.position = node;
+				float x;
+				x = other.transform.position.x - 1 * Time.deltaTime;
+				Vector3 position = new Vector3();
+				position = other.transform.position;
+				position.x = x;
+				other.transform.position = position;
 			}
 		}
 	}
